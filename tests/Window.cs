@@ -6,6 +6,7 @@ using Erp.UI.Proc.Mobile;
 using Ice.Core;
 using Ice.Lib.App;
 using Ice.Lib.Framework;
+using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinToolbars;
 using Server;
 using Xunit;
@@ -35,6 +36,18 @@ sealed class Window : IDisposable
     public EpiUltraGrid Grid => Main.filterPanel1.extCompanyPanel.grdExtCompany;
     public System.Data.DataRow Param => Trans.ReportParmsView.dataView[Trans.ReportParmsView.Row].Row;
     public string StatusText => Field<Infragistics.Win.UltraWinStatusBar.UltraStatusBar>(Form, "baseStatusBar").Panels["sbpStatus"].Text;
+
+    /// <summary>Switches to the Filter sheet and presses its External Companies button,
+    /// answering the search dialog as AnswerDialog does. Returns what the dialog listed.</summary>
+    public string[] PickCompanies(params int[] rows)
+    {
+        Main.Controls.OfType<WindowDockingArea>().Single().Controls.OfType<TabControl>().Single().SelectedIndex = 1;
+        Func<string[]> listed = AnswerDialog(rows);
+        Field<EpiButton>(Main.filterPanel1.extCompanyPanel, "btnExtCompanyList").PerformClick();
+        return listed();
+    }
+
+    public string Summary => Detail.txtExtCompany.Text;
 
     public static T Field<T>(object owner, string name)
         => (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);

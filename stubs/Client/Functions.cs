@@ -142,7 +142,7 @@ namespace Ice.UI.FormFunctions
                 found = matches.Tables[0].Rows.Count > 0;
                 return matches;
             }
-            using (var form = new Form { Text = "Search", Width = 520, Height = 340, StartPosition = FormStartPosition.CenterParent })
+            using (var form = new Form { Text = "Search", Width = 520, Height = 340, StartPosition = FormStartPosition.CenterScreen })
             {
                 var grid = new DataGridView
                 {

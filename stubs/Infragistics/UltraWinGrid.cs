@@ -1,5 +1,5 @@
 // Replacement of Infragistics.Win.UltraWinGrid: a grid on DataGridView that shows the columns
-// its band leaves visible, and a combo on ComboBox.
+// its band leaves visible, sorted as its band says, and a combo on ComboBox.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -101,21 +101,20 @@ namespace Infragistics.Win.UltraWinGrid
                     Columns.Add(column);
                 }
             }
+            UltraGridColumn sorted = band?.Columns.FirstOrDefault(c => c.SortIndicator != SortIndicator.None && table?.Columns.Contains(c.Key) == true);
+            if (sorted != null && DataSource is DataView view && string.IsNullOrEmpty(view.Sort))
+                view.Sort = sorted.Key + (sorted.SortIndicator == SortIndicator.Descending ? " DESC" : " ASC");
             ColumnHeadersVisible = band == null || band.ColHeadersVisible;
             base.OnDataSourceChanged(e);
         }
 
-        protected override void OnKeyDown(KeyEventArgs e)
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete && SelectedRows.Count > 0)
-            {
-                foreach (DataRowView row in SelectedRows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).OfType<DataRowView>().ToList())
-                    row.Delete();
-                e.Handled = true;
-                AfterRowsDeleted?.Invoke(this, EventArgs.Empty);
-                return;
-            }
-            base.OnKeyDown(e);
+            if (e.KeyCode != Keys.Delete || SelectedRows.Count == 0) return base.ProcessDataGridViewKey(e);
+            foreach (DataRowView row in SelectedRows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).OfType<DataRowView>().ToList())
+                row.Delete();
+            AfterRowsDeleted?.Invoke(this, EventArgs.Empty);
+            return true;
         }
     }
 
