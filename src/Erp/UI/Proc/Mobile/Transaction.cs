@@ -102,6 +102,7 @@ namespace Erp.UI.Proc.Mobile
 		protected override void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
 		{
 			adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+			LookupExtCompany(false, "", this.ReportParmsView.dataView[this.ReportParmsView.Row]["ExtCompanyList"].ToString());
 
 		}
 		protected override void adapterClearDataSets()
@@ -124,6 +125,7 @@ namespace Erp.UI.Proc.Mobile
 
 
 			TranBeginEdit();
+			this.ReportParmsView.dataView[this.ReportParmsView.Row]["ExtCompanyList"] = result;
 
 			// Commits pending edits on the current parameter row so the adapter sees the values
 			// shown on screen.
@@ -247,6 +249,7 @@ namespace Erp.UI.Proc.Mobile
 		protected override void adapterGetParamTaskDef() 
         {
 			adapter.GetParamTaskDef();
+			LookupExtCompany(false, "", this.ReportParmsView.dataView[this.ReportParmsView.Row]["ExtCompanyList"].ToString());
 		}	
 		
 		protected override void adapterSaveProcessTask() 
