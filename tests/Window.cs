@@ -82,5 +82,5 @@ sealed class Window : IDisposable
         return () => listed;
     }
 
-    public void Dispose() => Form.Close();
+    public void Dispose() { if (!Form.IsDisposed) Form.Close(); }
 }

@@ -37,17 +37,27 @@ namespace Ice.Lib.Framework
             }
         }
 
+        /// <summary>What failed while the form loaded; the launch hands it to the host.</summary>
+        internal Exception LoadError;
+
         /// <summary>Binds the controls, then the designer's Load, then the display and the loaded hook.</summary>
         protected override void OnLoad(EventArgs e)
         {
-            if (trans != null)
+            try
             {
-                Bind(this);
-                foreach (EpiDataView view in trans.EpiDataViews.Values) view.ApplyRules();
+                if (trans != null)
+                {
+                    Bind(this);
+                    foreach (EpiDataView view in trans.EpiDataViews.Values) view.ApplyRules();
+                }
+                base.OnLoad(e);
+                SetDisplay();
+                OnFormLoaded();
             }
-            base.OnLoad(e);
-            SetDisplay();
-            OnFormLoaded();
+            catch (Exception ex)
+            {
+                LoadError = ex;
+            }
         }
 
         private void Bind(Control parent)

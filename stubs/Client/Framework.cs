@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinStatusBar;
 
@@ -84,6 +85,9 @@ namespace Ice.Lib.Framework
             lTrans.TransactionLoad();
             lForm.LaunchFormOpts = LaunchFormOptions;
             lForm.Show();
+            if (lForm.LoadError == null) return;
+            lForm.Close();
+            ExceptionDispatchInfo.Capture(lForm.LoadError).Throw();
         }
     }
 

@@ -158,7 +158,7 @@ namespace Ice.UI.FormFunctions
                 form.CancelButton = cancel;
                 if (form.ShowDialog() != DialogResult.OK) return null;
                 DataSet picked = matches.Clone();
-                foreach (DataGridViewRow row in grid.SelectedRows)
+                foreach (DataGridViewRow row in grid.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index))
                     picked.Tables[0].ImportRow(((DataRowView)row.DataBoundItem).Row);
                 found = picked.Tables[0].Rows.Count > 0;
                 return picked;
