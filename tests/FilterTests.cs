@@ -9,8 +9,6 @@ public class FilterTests
         => target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(KeyEventArgs) }, null)
             .Invoke(target, new object[] { new KeyEventArgs(keys) });
 
-    static string[] GridCompanies(Window w) => w.Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ExtCompanyID"].Value.ToString()).ToArray();
-
     [Fact]
     public void Picking_in_the_search_dialog_lists_only_multi_sonic_companies_and_fills_the_grid()
     {
@@ -18,7 +16,7 @@ public class FilterTests
         {
             Assert.Equal("All Selected", w.Summary);
             Assert.Equal(new[] { "MOB01", "MOB02", "MOB03" }, w.PickCompanies(0, 2));
-            Assert.Equal(new[] { "MOB01", "MOB03" }, GridCompanies(w));
+            Assert.Equal(new[] { "MOB01", "MOB03" }, w.Companies);
             Assert.Equal(new[] { "ExtCompanyID", "ExtCompanyName" }, w.Grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name));
             Assert.Equal("Some Selected", w.Summary);
         }
@@ -31,7 +29,7 @@ public class FilterTests
         {
             w.PickCompanies(1);
             w.PickCompanies();
-            Assert.Equal(new[] { "MOB02" }, GridCompanies(w));
+            Assert.Equal(new[] { "MOB02" }, w.Companies);
             Assert.Equal("Some Selected", w.Summary);
         }
     }
@@ -46,7 +44,7 @@ public class FilterTests
             w.Grid.Rows[0].Selected = true;
             w.Grid.Rows[2].Selected = true;
             Press(w.Grid, "ProcessDataGridViewKey", Keys.Delete);
-            Assert.Equal(new[] { "MOB02" }, GridCompanies(w));
+            Assert.Equal(new[] { "MOB02" }, w.Companies);
             Assert.Equal("Some Selected", w.Summary);
 
             w.Grid.CurrentCell = w.Grid.Rows[0].Cells[0];

@@ -13,8 +13,6 @@ public class TaskTests
 {
     static DataRow LastTask(string table) => ServerData.Load().Tables[table].Rows.Cast<DataRow>().Last();
 
-    static string[] GridCompanies(Window w) => w.Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ExtCompanyID"].Value.ToString()).ToArray();
-
     [Fact]
     public void Submit_now_runs_at_once_and_the_run_line_names_the_picked_companies()
     {
@@ -59,7 +57,7 @@ public class TaskTests
         {
             Assert.Equal("17", Window.Field<EpiTextBox>(w.Detail, "txtContinuous").Text);
             Assert.Equal("Weekly", w.Detail.cboSchedule.Text);
-            Assert.Equal(new[] { "MOB03" }, GridCompanies(w));
+            Assert.Equal(new[] { "MOB03" }, w.Companies);
             Assert.Equal("Some Selected", w.Summary);
         }
         var missing = new Ice.Lib.App.Launch { Session = new Session("MAIN", "manager"), LaunchFormOptions = new ReportArgs("SystemTaskAgent", 3, taskNum + 1) };
@@ -81,7 +79,7 @@ public class TaskTests
         using (var w = new Window(new ProcessArgs("MAIN", "Erp", "MOBSYNC", int.Parse((string)task["TaskNum"]))))
         {
             Assert.Equal(21, w.Param["ProcessingDelay"]);
-            Assert.Equal(new[] { "MOB01" }, GridCompanies(w));
+            Assert.Equal(new[] { "MOB01" }, w.Companies);
         }
     }
 

@@ -49,6 +49,9 @@ sealed class Window : IDisposable
 
     public string Summary => Detail.txtExtCompany.Text;
 
+    /// <summary>The companies the grid shows.</summary>
+    public string[] Companies => Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ExtCompanyID"].Value.ToString()).ToArray();
+
     public static T Field<T>(object owner, string name)
         => (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
 

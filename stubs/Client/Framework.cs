@@ -220,7 +220,6 @@ namespace Ice.Lib.Framework
         private readonly object sender;
         internal readonly List<Control> BoundControls = new List<Control>();
         internal EpiDataView LastView;
-        internal TransactionEvent? CurrentEvent;
 
         public EpiTransaction(object sender) { this.sender = sender; }
 
@@ -230,7 +229,8 @@ namespace Ice.Lib.Framework
 
         public virtual void TransactionLoad() { }
 
-        public void SetCurrentEvent(TransactionEvent e) => CurrentEvent = e;
+        /// <summary>The stand-in runs nothing on a transaction event.</summary>
+        public void SetCurrentEvent(TransactionEvent e) { }
 
         public void TranBeginEdit() { }
 

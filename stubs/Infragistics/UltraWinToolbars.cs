@@ -113,7 +113,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public Size FloatingSize { get; set; }
         public ToolbarSettings Settings { get; } = new ToolbarSettings();
         public ToolsCollection NonInheritedTools { get; } = new ToolsCollection(null);
-        public ToolsCollection Tools => NonInheritedTools;
         public bool Visible { get => visible; set { visible = value; Manager?.Rebuild(); } }
 
         public class ToolbarSettings
