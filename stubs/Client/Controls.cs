@@ -138,7 +138,6 @@ namespace Ice.Lib.Framework
     public class EpiUltraCombo : UltraCombo, IEpiBound
     {
         private ColumnBinding binding;
-        private object shown;
 
         public string DBColumn { get; set; }
         public string EpiBinding { get; set; }
@@ -155,14 +154,13 @@ namespace Ice.Lib.Framework
         /// <summary>Selects the item whose value is value, or none.</summary>
         private void Show(object value)
         {
-            shown = value;
             SelectedIndex = Enumerable.Range(0, Items.Count).Where(i => Convert.ToString(ValueAt(i)) == Convert.ToString(value)).DefaultIfEmpty(-1).First();
         }
 
         protected override void OnDataSourceChanged(EventArgs e)
         {
             base.OnDataSourceChanged(e);
-            if (binding != null) binding.Refresh(); else if (shown != null) Show(shown);
+            binding?.Refresh();
         }
 
         protected override void OnSelectionChangeCommitted(EventArgs e)

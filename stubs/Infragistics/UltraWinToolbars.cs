@@ -211,11 +211,7 @@ namespace Infragistics.Win.UltraWinToolbars
             foreach (UltraToolbar toolbar in Enumerable.Reverse(Toolbars).Where(t => t.Visible))
             {
                 var strip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, Text = toolbar.Text };
-                foreach (ToolBase tool in toolbar.NonInheritedTools)
-                {
-                    if (tool.InstanceProps.IsFirstInGroup && strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
-                    strip.Items.Add(CreateItem(Resolve(tool), true));
-                }
+                AddItems(strip.Items, toolbar.NonInheritedTools, true);
                 top.Controls.Add(strip);
                 height += strip.PreferredSize.Height;
             }
@@ -224,17 +220,23 @@ namespace Infragistics.Win.UltraWinToolbars
             UpdateItems();
         }
 
+        /// <summary>Draws tools as items, the manager's tool of each key, a separator before each group.</summary>
+        private void AddItems(ToolStripItemCollection target, IEnumerable<ToolBase> tools, bool onToolbar)
+        {
+            foreach (ToolBase tool in tools)
+            {
+                if (tool.InstanceProps.IsFirstInGroup && target.Count > 0) target.Add(new ToolStripSeparator());
+                target.Add(CreateItem(Resolve(tool), onToolbar));
+            }
+        }
+
         private ToolStripItem CreateItem(ToolBase tool, bool onToolbar)
         {
             ToolStripItem item;
             if (tool is PopupMenuTool popup)
             {
                 ToolStripDropDownItem menu = onToolbar ? new ToolStripDropDownButton { ShowDropDownArrow = false } : (ToolStripDropDownItem)new ToolStripMenuItem();
-                foreach (ToolBase child in popup.Tools)
-                {
-                    if (child.InstanceProps.IsFirstInGroup && menu.DropDownItems.Count > 0) menu.DropDownItems.Add(new ToolStripSeparator());
-                    menu.DropDownItems.Add(CreateItem(Resolve(child), false));
-                }
+                AddItems(menu.DropDownItems, popup.Tools, false);
                 item = menu;
             }
             else

@@ -33,9 +33,8 @@ namespace Erp.Proxy.Proc
 
         public MobileDataSet GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
-            DataRow task = ServerData.Load().Tables["AgentTask"].Rows.Cast<DataRow>().FirstOrDefault(r => (string)r["AgentID"] == agentID
-                && (string)r["AgentSchedNum"] == agentSchedNum.ToString() && (string)r["AgentTaskNum"] == agentTaskNum.ToString())
-                ?? throw new BusinessObjectException($"Agent task {agentID} {agentSchedNum} {agentTaskNum} not found.");
+            DataRow task = Find("AgentTask", r => (string)r["AgentID"] == agentID && (string)r["AgentSchedNum"] == agentSchedNum.ToString()
+                && (string)r["AgentTaskNum"] == agentTaskNum.ToString(), $"Agent task {agentID} {agentSchedNum} {agentTaskNum} not found.");
             return Read((string)task["Params"]);
         }
 
