@@ -110,7 +110,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
-            if (e.KeyCode != Keys.Delete || SelectedRows.Count == 0) return base.ProcessDataGridViewKey(e);
+            if (e.KeyData != Keys.Delete || SelectedRows.Count == 0) return base.ProcessDataGridViewKey(e);
             foreach (DataRowView row in SelectedRows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).OfType<DataRowView>().ToList())
                 row.Delete();
             AfterRowsDeleted?.Invoke(this, EventArgs.Empty);

@@ -163,7 +163,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolbarsCollection Toolbars { get; }
         public event EventHandler<ToolClickEventArgs> ToolClick;
 
-        /// <summary>The form whose keys run the tools' shortcuts.</summary>
+        /// <summary>The form whose keys run the tools' shortcuts; a key that runs one goes no further.</summary>
         public Control DockWithinContainer
         {
             get => container;
@@ -177,7 +177,7 @@ namespace Infragistics.Win.UltraWinToolbars
                     {
                         ToolBase tool = Tools.FirstOrDefault(t => t.SharedProps.Shortcut != Shortcut.None
                             && (Keys)t.SharedProps.Shortcut == e.KeyData && t.SharedProps.Visible && t.SharedProps.Enabled);
-                        if (tool != null) ToolClick?.Invoke(this, new ToolClickEventArgs(tool));
+                        if (tool != null) { ToolClick?.Invoke(this, new ToolClickEventArgs(tool)); e.Handled = true; }
                     };
                 }
             }
