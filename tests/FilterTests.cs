@@ -1,13 +1,19 @@
+using System.Diagnostics;
 using System.Linq;
-using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
 public class FilterTests
 {
-    static void Press(Control target, string method, Keys keys)
-        => target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(KeyEventArgs) }, null)
-            .Invoke(target, new object[] { new KeyEventArgs(keys) });
+    /// <summary>Presses keys (xdotool's names) on the company grid as a user does: the X server
+    /// delivers them to the focused window, where the form's key preview and the grid both see them.</summary>
+    static void Press(Window w, string keys)
+    {
+        w.Grid.Focus();
+        Process.Start("xdotool", $"windowfocus --sync {w.Form.Handle} key {keys}").WaitForExit();
+        for (int i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(50); }
+    }
 
     [Fact]
     public void Picking_in_the_search_dialog_lists_only_multi_sonic_companies_and_fills_the_grid()
@@ -40,20 +46,19 @@ public class FilterTests
         using (var w = new Window())
         {
             w.PickCompanies(0, 1, 2);
+            w.Grid.CurrentCell = w.Grid.Rows[1].Cells[0];
+            Press(w, "ctrl+Delete");
+            Assert.Equal(new[] { "MOB01", "MOB03" }, w.Companies);
+
             w.Grid.ClearSelection();
-            w.Grid.Rows[0].Selected = true;
-            w.Grid.Rows[2].Selected = true;
-            Press(w.Grid, "ProcessDataGridViewKey", Keys.Delete);
-            Assert.Equal(new[] { "MOB02" }, w.Companies);
+            w.Grid.Rows[1].Selected = true;
+            Press(w, "Delete");
+            Assert.Equal(new[] { "MOB01" }, w.Companies);
             Assert.Equal("Some Selected", w.Summary);
 
-            w.Grid.CurrentCell = w.Grid.Rows[0].Cells[0];
-            Press(w.Form, "OnKeyDown", Keys.Control | Keys.Delete);
-            Assert.Empty(w.Trans.EpiDataViews["extCompanyList"].dataView);
-
-            w.PickCompanies(0);
             w.Grid.Rows[0].Selected = true;
-            Press(w.Grid, "ProcessDataGridViewKey", Keys.Delete);
+            Press(w, "Delete");
+            Assert.Empty(w.Trans.EpiDataViews["extCompanyList"].dataView);
             Assert.Equal("All Selected", w.Summary);
         }
     }
