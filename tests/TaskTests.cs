@@ -112,7 +112,7 @@ public class TaskTests
         adapter.SubmitToAgent("SystemTaskAgent", 1, 0);
         adapter.clearData();
         adapter.GetParamsFromAgent("SystemTaskAgent", 1, int.Parse((string)LastTask("AgentTask")["AgentTaskNum"]));
-        Assert.Equal(0, adapter.ProcData.MobileParam.Count);
+        Assert.Equal(1, adapter.ProcData.MobileParam.Count);
 
         Assert.Equal("", adapter.GetCodeDescList("Erp", "ConfiguratorSyncParam", "NoSuchField"));
     }

@@ -107,10 +107,9 @@ namespace Erp.Adapters
             {
                 //BO call
                 MobileDataSet paramDS = procBO.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
-                // Parameters from the agent replace the current data only when a parameter row is
-                // already loaded; with an empty MobileParam table the fetched set is dropped and
-                // nothing changes.
-                if (procData.MobileParam.Count > 0)
+                // Parameters from the agent replace the current data only when the fetched set
+                // holds a parameter row; an empty fetched set leaves the current data as it is.
+                if (paramDS.MobileParam.Count > 0)
 				{
                     procData.Clear();
                     procData.Merge(paramDS, false, MissingSchemaAction.Ignore);
