@@ -18,6 +18,7 @@ using Ice.UI.FormFunctions;
 using Ice.BO;
 using Ice.Adapters;
 using Ice.Lib.Customization;
+using Ice.Lib.ExceptionHandler;
 using Ice.Lib.ExtendedProps;
 using Erp.Contracts.Proc.Mobile;
 using Erp.Adapters;
@@ -732,9 +733,9 @@ namespace Erp.UI.Proc.Mobile
             {
                 trans.Delete();
             }
-            catch
+            catch (Exception ex)
             {
-
+                ExceptionBox.Show(ex);
             }
         }
 
@@ -748,9 +749,9 @@ namespace Erp.UI.Proc.Mobile
             {
                 trans.GetNewParameters();
             }
-            catch
+            catch (Exception ex)
             {
-
+                ExceptionBox.Show(ex);
             }
         }
         protected override void SetDisplay()
@@ -840,6 +841,7 @@ namespace Erp.UI.Proc.Mobile
             {
                 this.mainPanel1.detailPanel1.txtLogFile.Text = saveFileDialog.FileName;
             }
+            saveFileDialog.Dispose();
         }
 
         protected override void OnClickMiscTool(string ToolKey)
