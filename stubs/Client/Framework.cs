@@ -327,8 +327,8 @@ namespace Ice.Lib.Framework
 
         protected virtual bool adapterGetNewParameters() => true;
         protected virtual void adapterRunDirect() { }
-        protected virtual void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum) { }
-        protected virtual void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum) { }
+        protected virtual void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum) { }
+        protected virtual void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum) { }
         protected virtual void adapterClearDataSets() { }
         protected virtual void adapterGetParamTaskDef() { }
         protected virtual void adapterSaveProcessTask() { }

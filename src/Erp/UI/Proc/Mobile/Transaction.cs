@@ -94,14 +94,14 @@ namespace Erp.UI.Proc.Mobile
 			adapter.RunDirect();
 		}
 
-		protected override void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+		protected override void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
 		{
 			preSubmit();
-			adapter.SubmitToAgent(agentID, angetSchedNum, agentTaskNum);
+			adapter.SubmitToAgent(agentID, agentSchedNum, agentTaskNum);
 		}
-		protected override void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+		protected override void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
 		{
-			adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+			adapter.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
 			LookupExtCompany(false, "", this.ReportParmsView.dataView[this.ReportParmsView.Row]["ExtCompanyList"].ToString());
 
 		}
