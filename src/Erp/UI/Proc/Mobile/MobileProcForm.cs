@@ -425,7 +425,7 @@ namespace Erp.UI.Proc.Mobile
             buttonTool56.ForceApplyResources = "SharedPropsInternal";
             resources.ApplyResources(buttonTool57.SharedPropsInternal, "buttonTool28.SharedPropsInternal");
             buttonTool57.ForceApplyResources = "SharedPropsInternal";
-            appearance27.Image = ((object)(resources.GetObject("appearance17.Image")));
+            appearance27.Image = resources.GetObject("appearance17.Image");
             buttonTool58.SharedPropsInternal.AppearancesSmall.Appearance = appearance27;
             buttonTool58.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.TextOnlyAlways;
             buttonTool58.SharedPropsInternal.Visible = false;

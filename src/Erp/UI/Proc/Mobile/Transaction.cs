@@ -44,8 +44,8 @@ namespace Erp.UI.Proc.Mobile
 			
 			// Both views are bound before BOConnect and GetNewParameters, so the first parameter
 			// load has views to notify.
-			loadEpiDataView(this.ReportParmsView, "ReportParam", (DataTable)adapter.ProcData.MobileParam, false);
-			loadEpiDataView(this.extCompanyListView, "extCompanyList", (DataTable)dsExtCompanyListDataSet1.ExtCompanyList, false);
+			loadEpiDataView(this.ReportParmsView, "ReportParam", adapter.ProcData.MobileParam, false);
+			loadEpiDataView(this.extCompanyListView, "extCompanyList", dsExtCompanyListDataSet1.ExtCompanyList, false);
 
 			adapter.BOConnect();
 			
@@ -119,9 +119,7 @@ namespace Erp.UI.Proc.Mobile
 		
 		private void preSubmit() 
 		{
-			string result = "";
-
-			result = EpiReportFunctions.CreateList(dsExtCompanyListDataSet1.ExtCompanyList, "ExtCompanyID");
+			string result = EpiReportFunctions.CreateList(dsExtCompanyListDataSet1.ExtCompanyList, "ExtCompanyID");
 
 
 			TranBeginEdit();
@@ -238,8 +236,7 @@ namespace Erp.UI.Proc.Mobile
 
 		protected override bool adapterGetNewParameters()
 		{
-			bool success = true;
-			success = adapter.GetNewParameters();
+			bool success = adapter.GetNewParameters();
 			// Initialize notification makes bound controls reload from the freshly fetched
 			// parameter row.
 			this.ReportParmsView.Notify(new EpiNotifyArgs(this, this.ReportParmsView.Row, EpiTransaction.NotifyType.Initialize));
